@@ -31,6 +31,7 @@ public class ValueMapTests {
         Assert.Equal("box", values["Label"]);
         var blobs = Assert.IsType<System.Collections.Generic.List<System.Collections.Generic.IDictionary<string, object>>>(values["blobs"]);
         Assert.Equal(new object[] { "a", "b" }, blobs.ConvertAll(b => b["Key"]));
+        Assert.Equal(new byte[] { 1 }, blobs[0]["Data"]);
         Assert.Equal(new byte[] { 2, 3 }, blobs[1]["Data"]);
 
         Contracts.IValueMap empty = new Items.ItemBundle();
