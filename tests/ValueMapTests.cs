@@ -34,6 +34,10 @@ public class ValueMapTests {
         Assert.Equal(new byte[] { 1 }, blobs[0]["Data"]);
         Assert.Equal(new byte[] { 2, 3 }, blobs[1]["Data"]);
 
+        Contracts.IValueMap copy = new Items.ItemBundle();
+        copy.SetValues(values);
+        Assert.Equal(values, copy.GetValues());
+
         Contracts.IValueMap empty = new Items.ItemBundle();
         Assert.Empty((System.Collections.IEnumerable)empty.GetValues()["blobs"]);
     }
