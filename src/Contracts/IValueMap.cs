@@ -7,6 +7,6 @@ namespace Contracts {
     public interface IValueMap {
 
         System.Collections.Generic.IDictionary<string, object> GetValues();
-        void SetValues(System.Collections.Generic.IDictionary<string, object> p0);
+        void SetValues(System.Collections.Generic.IDictionary<string, object> value);
     }
 }
